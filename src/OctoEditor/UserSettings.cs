@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace OctoEditor
+{
+    public delegate void LoadLevelEventHandler(object sender, EventArgs e);
+
+    /// <summary>
+    /// Preferences and recent files, stored as XML in EditorSettings.xml beside the executable.
+    /// </summary>
+    public class UserSettings
+    {
+        /// <summary>
+        /// XmlSerializer uses the property name as the element name, so renaming it makes older
+        /// files lose this value.
+        /// </summary>
+        public bool UseUnrealContols
+        {
+            get
+            {
+                return useUnrealControls;
+            }
+            set
+            {
+                useUnrealControls = value;
+            }
+        }
+
+        public bool UseHighLevelShaders
+        {
+            get
+            {
+                return useHighLevelShaders;
+            }
+            set
+            {
+                useHighLevelShaders = value;
+            }
+        }
+
+        public List<string> RecentFiles
+        {
+            get
+            {
+                return recentFiles;
+            }
+            set
+            {
+                recentFiles = value;
+            }
+        }
+
+        /// <summary>
+        /// Most recent first, at most ten entries.
+        /// </summary>
+        List<string> recentFiles = new List<string>();
+        LoadLevelEventHandler _loadLevelClick;
+        /// <summary>
+        /// Load runs once per instance; later calls do nothing.
+        /// </summary>
+        bool isLoaded = false;
+        bool useUnrealControls;
+        bool useHighLevelShaders;
+
+        public event LoadLevelEventHandler LoadLevelClick
+        {
+            // Synchronized locks on this instance while a handler is added or removed.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                _loadLevelClick += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                _loadLevelClick -= value;
+            }
+        }
+
+        public UserSettings()
+        {
+            UseUnrealContols = false;
+            UseHighLevelShaders = true;
+        }
+
+        public void Load()
+        {
+            if (!isLoaded)
+            {
+                isLoaded = true;
+                string file = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "EditorSettings.xml");
+                if (File.Exists(file))
+                {
+                    UserSettings settings = null;
+                    XmlSerializer serial = new XmlSerializer(typeof(UserSettings));
+                    FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read);
+                    XmlReaderSettings readerSettings = new XmlReaderSettings();
+                    // The reader neither processes a DTD nor fetches external resources.
+                    readerSettings.DtdProcessing = DtdProcessing.Prohibit;
+                    readerSettings.XmlResolver = null;
+                    XmlReader reader = XmlReader.Create(stream, readerSettings);
+                    // The deserializer builds a separate instance through the public constructor,
+                    // so defaults apply to missing elements; only its values are copied over.
+                    settings = (UserSettings)serial.Deserialize(reader);
+                    reader.Close();
+                    stream.Close();
+                    if (settings != null)
+                    {
+                        recentFiles = settings.RecentFiles;
+                        PopulateRecentFiles();
+                        // Restoring the menu checks matters, because Save reads the flags back
+                        // from the menu rather than from the fields.
+                        Editor.Instance.useUnrealControlsToolStripMenuItem.Checked = settings.UseUnrealContols;
+                        Editor.Instance.useHighLevelShadersToolStripMenuItem.Checked = settings.UseHighLevelShaders;
+                    }
+                }
+                else
+                {
+                    // With no file yet, one is written from the current menu state.
+                    Save();
+                }
+            }
+        }
+
+        public void PopulateRecentFiles()
+        {
+            ToolStripItemCollection items = Editor.Instance.recentFiles.DropDownItems;
+            items.Clear();
+            for (int i = 0; i < recentFiles.Count; ++i)
+            {
+                ToolStripItem item = items.Add(RecentFiles[i]);
+                item.Click += new EventHandler(LoadRecentFile);
+            }
+
+            // Each menu rebuild also writes the file, so Load, AddRecentFile and RemoveRecentFile
+            // all persist at once.
+            Save();
+        }
+        
+        public void Save()
+        {
+            // The menu check states override the fields before serializing.
+            UseUnrealContols = Editor.Instance.useUnrealControlsToolStripMenuItem.Checked;
+            UseHighLevelShaders = Editor.Instance.useHighLevelShadersToolStripMenuItem.Checked;
+            XmlSerializer serial = new XmlSerializer(typeof(UserSettings));
+            string file = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "EditorSettings.xml");
+            TextWriter writer = new StreamWriter(file);
+            serial.Serialize(writer, this);
+            writer.Close();
+        }
+
+        public void SaveEvent(object x, EventArgs y)
+        {
+            Save();
+        }
+
+        public void AddRecentFile(string filePath)
+        {
+            // An existing path moves to the front instead of appearing twice.
+            bool exists = recentFiles.Contains(filePath);
+            if (!exists)
+                recentFiles.Insert(0, filePath);
+            else
+            {
+                recentFiles.Remove(filePath);
+                recentFiles.Insert(0, filePath);
+            }
+            // A single insert can exceed the limit by only one, so dropping index 10 leaves ten.
+            if (recentFiles.Count > 10)
+            {
+                recentFiles.RemoveAt(10);
+            }
+            PopulateRecentFiles();
+        }
+
+        internal void LoadRecentFile(object x, EventArgs e)
+        {
+            // The sender is the clicked menu item, whose Text is the file path.
+            _loadLevelClick(x, e);
+        }
+
+        internal void RemoveRecentFile(string filePath)
+        {
+            if (recentFiles.Contains(filePath))
+                recentFiles.Remove(filePath);
+            PopulateRecentFiles();
+        }
+    }
+}
