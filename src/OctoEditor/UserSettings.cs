@@ -110,12 +110,12 @@ namespace OctoEditor
                     stream.Close();
                     if (settings != null)
                     {
-                        recentFiles = settings.RecentFiles;
-                        PopulateRecentFiles();
-                        // Restoring the menu checks matters, because Save reads the flags back
-                        // from the menu rather than from the fields.
+                        // The menu checks are restored first, because the Save in
+                        // PopulateRecentFiles reads the flags back from the menu.
                         Editor.Instance.useUnrealControlsToolStripMenuItem.Checked = settings.UseUnrealContols;
                         Editor.Instance.useHighLevelShadersToolStripMenuItem.Checked = settings.UseHighLevelShaders;
+                        recentFiles = settings.RecentFiles;
+                        PopulateRecentFiles();
                     }
                 }
                 else

@@ -26,4 +26,61 @@ namespace GuiLabs.Undo
         /// </summary>
         IMultiAction AccumulatingAction { get; }
     }
+
+    /// <summary>
+    /// Runs its actions in order and undoes them in reverse order. A group that is not delayed
+    /// skips its first Execute, since its actions already ran when they were recorded.
+    /// </summary>
+    public class MultiAction : List<IAction>, IMultiAction
+    {
+        private bool isDelayed = true;
+        public bool IsDelayed
+        {
+            get { return this.isDelayed; }
+            set { this.isDelayed = value; }
+        }
+
+        private bool allowToMergeWithPrevious = false;
+        public bool AllowToMergeWithPrevious
+        {
+            get { return this.allowToMergeWithPrevious; }
+            set { this.allowToMergeWithPrevious = value; }
+        }
+
+        public void Execute()
+        {
+            if (!isDelayed)
+            {
+                isDelayed = true;
+                return;
+            }
+            foreach (IAction action in this)
+            {
+                action.Execute();
+            }
+        }
+
+        public void UnExecute()
+        {
+            for (int i = Count - 1; i >= 0; i--)
+            {
+                this[i].UnExecute();
+            }
+        }
+
+        public bool CanExecute()
+        {
+            return true;
+        }
+
+        public bool CanUnExecute()
+        {
+            return true;
+        }
+
+        public bool TryToMerge(IAction followingAction)
+        {
+            return false;
+        }
+    }
 }
