@@ -286,7 +286,7 @@ namespace OctoEditor
         private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem undoToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem redoToolStripMenuItem;
-        internal System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem createToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem useUnrealControlsToolStripMenuItem;

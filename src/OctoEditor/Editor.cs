@@ -66,7 +66,7 @@ namespace OctoEditor
             get { return this.undoSystem; }
         }
 
-        internal UserSettings settings;
+        private UserSettings settings;
         internal CustomClass propMaterial;
         internal CustomClass propAnimator;
         internal uint selectedNode;
