@@ -90,6 +90,7 @@ namespace OctoEditor
         {
             nodes.Clear();
             nextId = 1;
+            // CreateNode attaches a node under its parent only once there is a root.
             Root = null;
             Root = CreateNode(0, "root", new Vector3D());
             SetValue(Root.Id, PropertyGridType.SceneNode, 0, "Root");

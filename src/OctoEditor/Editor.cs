@@ -104,6 +104,7 @@ namespace OctoEditor
 
         private void ShowScene()
         {
+            // Set first, so that the tree selecting the root as it fills records nothing.
             selectedNode = Engine.Root.Id;
             sceneTree.Nodes.Clear();
             AddTreeNode(Engine.Root);

@@ -7,10 +7,6 @@ namespace GuiLabs.Undo
     public abstract class AbstractAction : IAction
     {
         private int executeCount = 0;
-        public int ExecuteCount
-        {
-            get { return this.executeCount; }
-        }
 
         private bool allowToMergeWithPrevious = false;
         public bool AllowToMergeWithPrevious

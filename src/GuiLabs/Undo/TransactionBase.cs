@@ -20,10 +20,6 @@ namespace GuiLabs.Undo
         }
 
         private ActionManager actionManager;
-        public ActionManager ActionManager
-        {
-            get { return this.actionManager; }
-        }
 
         protected TransactionBase(ActionManager actionManager, bool isDelayed)
         {
