@@ -73,7 +73,10 @@ namespace OctoEditor
                 col = Color.FromArgb((int)(vector.A*255.0f), (int)(vector.R * 255.0f), (int)(vector.G * 255.0f), (int)(vector.B * 255.0f));
             }
 
-            e.Graphics.FillRectangle(new SolidBrush(col), e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
+            using (SolidBrush brush = new SolidBrush(col))
+            {
+                e.Graphics.FillRectangle(brush, e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
+            }
         }
         public override bool GetPaintValueSupported(ITypeDescriptorContext context)
         {

@@ -97,17 +97,24 @@ namespace OctoEditor
                 {
                     UserSettings settings = null;
                     XmlSerializer serial = new XmlSerializer(typeof(UserSettings));
-                    FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read);
                     XmlReaderSettings readerSettings = new XmlReaderSettings();
                     // The reader neither processes a DTD nor fetches external resources.
                     readerSettings.DtdProcessing = DtdProcessing.Prohibit;
                     readerSettings.XmlResolver = null;
-                    XmlReader reader = XmlReader.Create(stream, readerSettings);
-                    // The deserializer builds a separate instance through the public constructor,
-                    // so defaults apply to missing elements; only its values are copied over.
-                    settings = (UserSettings)serial.Deserialize(reader);
-                    reader.Close();
-                    stream.Close();
+                    using (FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    using (XmlReader reader = XmlReader.Create(stream, readerSettings))
+                    {
+                        // The deserializer builds a separate instance through the public constructor,
+                        // so defaults apply to missing elements; only its values are copied over.
+                        // A malformed file leaves the defaults, and the next Save rewrites it.
+                        try
+                        {
+                            settings = (UserSettings)serial.Deserialize(reader);
+                        }
+                        catch (InvalidOperationException)
+                        {
+                        }
+                    }
                     if (settings != null)
                     {
                         // The menu checks are restored first, because the Save in
@@ -148,9 +155,10 @@ namespace OctoEditor
             UseHighLevelShaders = Editor.Instance.useHighLevelShadersToolStripMenuItem.Checked;
             XmlSerializer serial = new XmlSerializer(typeof(UserSettings));
             string file = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "EditorSettings.xml");
-            TextWriter writer = new StreamWriter(file);
-            serial.Serialize(writer, this);
-            writer.Close();
+            using (TextWriter writer = new StreamWriter(file))
+            {
+                serial.Serialize(writer, this);
+            }
         }
 
         public void SaveEvent(object x, EventArgs y)

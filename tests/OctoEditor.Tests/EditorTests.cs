@@ -224,6 +224,16 @@ namespace OctoEditor.Tests
                 Assert.False(editor.useHighLevelShadersToolStripMenuItem.Checked);
                 editor.Close();
             }
+
+            // A truncated file starts with the defaults and is rewritten by the next Save.
+            File.WriteAllText(SettingsFile, "<UserSettings><UseUnrealContols>tru");
+            editor = Start();
+            Assert.False(editor.useUnrealControlsToolStripMenuItem.Checked);
+            editor.useUnrealControlsToolStripMenuItem.PerformClick();
+            editor.Close();
+            editor = Start();
+            Assert.True(editor.useUnrealControlsToolStripMenuItem.Checked);
+            editor.Close();
         }
 
         [Fact]
