@@ -77,7 +77,7 @@ namespace OctoEditor.Tests
             Assert.False(editor.tool_Redo.Enabled);
             editor.Close();
         }
-    
+
         /// <summary>
         /// Opens the color editor that the grid uses for the value and presses OK in its dialog.
         /// </summary>
@@ -118,7 +118,7 @@ namespace OctoEditor.Tests
             Assert.Equal(Color.FromArgb(255, 10, 20, 30), Swatch(new OSColor(10, 20, 30, 255)));
             Assert.Equal(Color.FromArgb(255, 51, 102, 153), Swatch(new OSColorf(0.2f, 0.4f, 0.6f, 1)));
         }
-    
+
         [Fact]
         public void SelectAndUndo()
         {
