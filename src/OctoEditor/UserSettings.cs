@@ -58,7 +58,6 @@ namespace OctoEditor
         /// Most recent first, at most ten entries.
         /// </summary>
         List<string> recentFiles = new List<string>();
-        LoadLevelEventHandler _loadLevelClick;
         /// <summary>
         /// Load runs once per instance; later calls do nothing.
         /// </summary>
@@ -66,20 +65,7 @@ namespace OctoEditor
         bool useUnrealControls;
         bool useHighLevelShaders;
 
-        public event LoadLevelEventHandler LoadLevelClick
-        {
-            // Synchronized locks on this instance while a handler is added or removed.
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add
-            {
-                _loadLevelClick += value;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove
-            {
-                _loadLevelClick -= value;
-            }
-        }
+        public event LoadLevelEventHandler LoadLevelClick;
 
         public UserSettings()
         {
@@ -161,7 +147,7 @@ namespace OctoEditor
             }
         }
 
-        public void SaveEvent(object x, EventArgs y)
+        public void SaveEvent(object sender, EventArgs e)
         {
             Save();
         }
@@ -169,8 +155,7 @@ namespace OctoEditor
         public void AddRecentFile(string filePath)
         {
             // An existing path moves to the front instead of appearing twice.
-            bool exists = recentFiles.Contains(filePath);
-            if (!exists)
+            if (!recentFiles.Contains(filePath))
                 recentFiles.Insert(0, filePath);
             else
             {
@@ -185,10 +170,10 @@ namespace OctoEditor
             PopulateRecentFiles();
         }
 
-        internal void LoadRecentFile(object x, EventArgs e)
+        internal void LoadRecentFile(object sender, EventArgs e)
         {
             // The sender is the clicked menu item, whose Text is the file path.
-            _loadLevelClick(x, e);
+            LoadLevelClick(sender, e);
         }
 
         internal void RemoveRecentFile(string filePath)
