@@ -12,7 +12,7 @@ namespace OctoEditor
         /// One dialog is shared by every edit, so its last color and custom colors carry over
         /// between openings.
         /// </summary>
-        static ColorDialog ofd = new ColorDialog();
+        static ColorDialog colorDialog = new ColorDialog();
 
         public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context)
         {
@@ -25,31 +25,29 @@ namespace OctoEditor
             // Color.FromArgb throws outside that range.
             if (value.GetType() == typeof(OSColor))
             {
-                OSColor vector = (OSColor)value;
-                ofd.Color = Color.FromArgb((int)vector.R, (int)vector.G, (int)vector.B);
+                OSColor color = (OSColor)value;
+                colorDialog.Color = Color.FromArgb((int)color.R, (int)color.G, (int)color.B);
             }
             if (value.GetType() == typeof(OSColorf))
             {
-                OSColorf vector = (OSColorf)value;
+                OSColorf color = (OSColorf)value;
                 // OSColorf channels are scaled from 0-1 to 0-255; 0.5 gives 127 because the cast
                 // truncates.
-                ofd.Color = Color.FromArgb((int)(vector.R*255.0f), (int)(vector.G*255.0f), (int)(vector.B*255.0f));
+                colorDialog.Color = Color.FromArgb((int)(color.R*255.0f), (int)(color.G*255.0f), (int)(color.B*255.0f));
             }
 
-            if (ofd.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 if (value.GetType() == typeof(OSColor))
                 {
-                    OSColor vector = (OSColor)value;
+                    OSColor color = (OSColor)value;
                     // The dialog picks only RGB, so alpha is kept from the old value.
-                    OSColor ret = new OSColor(ofd.Color.R, ofd.Color.G, ofd.Color.B, vector.A);
-                    return ret;
+                    return new OSColor(colorDialog.Color.R, colorDialog.Color.G, colorDialog.Color.B, color.A);
                 }
                 if (value.GetType() == typeof(OSColorf))
                 {
-                    OSColorf vector = (OSColorf)value;
-                    OSColorf ret = new OSColorf((float)ofd.Color.R / 255.0f, (float)ofd.Color.G / 255.0f, (float)ofd.Color.B / 255.0f, vector.A);
-                    return ret;
+                    OSColorf color = (OSColorf)value;
+                    return new OSColorf(colorDialog.Color.R / 255.0f, colorDialog.Color.G / 255.0f, colorDialog.Color.B / 255.0f, color.A);
                 }
             }
 
@@ -64,13 +62,13 @@ namespace OctoEditor
 
             if (e.Value.GetType() == typeof(OSColor))
             {
-                OSColor vector = (OSColor)e.Value;
-                col = Color.FromArgb((int)vector.A, (int)vector.R, (int)vector.G, (int)vector.B);
+                OSColor color = (OSColor)e.Value;
+                col = Color.FromArgb((int)color.A, (int)color.R, (int)color.G, (int)color.B);
             }
             else if (e.Value.GetType() == typeof(OSColorf))
             {
-                OSColorf vector = (OSColorf)e.Value;
-                col = Color.FromArgb((int)(vector.A*255.0f), (int)(vector.R * 255.0f), (int)(vector.G * 255.0f), (int)(vector.B * 255.0f));
+                OSColorf color = (OSColorf)e.Value;
+                col = Color.FromArgb((int)(color.A*255.0f), (int)(color.R * 255.0f), (int)(color.G * 255.0f), (int)(color.B * 255.0f));
             }
 
             using (SolidBrush brush = new SolidBrush(col))
