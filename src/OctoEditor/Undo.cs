@@ -209,10 +209,10 @@ namespace OctoEditor
 
         public static event EventHandler OnExecute;
 
-        public DeleteAction(int parentObject, int value)
+        public DeleteAction(int parentObject, int node)
         {
             ParentNode = parentObject;
-            SceneNode = value;          
+            SceneNode = node;          
         }
 
         protected override void ExecuteCore()
